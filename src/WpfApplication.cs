@@ -11,6 +11,10 @@ namespace WpfApplication
         THREE
     }
 
+    public interface IShell
+    {
+    }
+
     public class ShellViewModel : PropertyChangedBase, IShell
     {
         private Types _type;

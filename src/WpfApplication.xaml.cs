@@ -8,5 +8,19 @@ namespace WpfApplication
     /// </summary>
     public partial class ShellView : Window
     {
+        private void OneChecked(object sender, RoutedEventArgs e)
+        {
+            ((ShellViewModel)DataContext).onechecked();
+        }
+
+        private void TwoChecked(object sender, RoutedEventArgs e)
+        {
+            ((ShellViewModel)DataContext).twochecked();
+        }
+
+        private void ThreeChecked(object sender, RoutedEventArgs e)
+        {
+            ((ShellViewModel)DataContext).threechecked();
+        }
     }
 }
